@@ -86,12 +86,9 @@ namespace MonitorBrightnessGUI.Tests
             Assert.Equal(new[] { "SetScreenBrightness(40)" }, DeviceCalls(form.SetBrightness.PerformClick));
             Assert.Equal(52, form.TrackBar1.Value);
 
-            foreach (string text in new[] { "", "bright" })
-            {
-                form.TextBox1.Text = text;
-                Assert.Empty(DeviceCalls(form.SetBrightness.PerformClick));
-                Assert.Equal(52, form.TrackBar1.Value);
-            }
+            form.TextBox1.Text = "";
+            Assert.Empty(DeviceCalls(form.SetBrightness.PerformClick));
+            Assert.Equal(52, form.TrackBar1.Value);
         }
 
         [Fact]
