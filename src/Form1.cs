@@ -28,11 +28,12 @@ namespace MonitorBrightnessGUI
         {
             try
             {
-                SetScreenBrightness(Conversions.ToInteger(TextBox1.Text));
                 TrackBar1.Value = checked((int)(Math.Round(Conversions.ToDouble(TextBox1.Text) + 12)));
+                SetScreenBrightness(Conversions.ToInteger(TextBox1.Text));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -72,11 +73,12 @@ namespace MonitorBrightnessGUI
         {
             try
             {
-                SetScreenContrast(Conversions.ToInteger(TextBox2.Text));
                 TrackBar2.Value = Conversions.ToInteger(TextBox2.Text);
+                SetScreenContrast(Conversions.ToInteger(TextBox2.Text));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

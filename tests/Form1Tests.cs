@@ -49,6 +49,33 @@ namespace MonitorBrightnessGUI.Tests
             return lines;
         }
 
+        // How many message boxes the action opened; each is closed as it comes up.
+        static int MessageBoxes(Action action)
+        {
+            int shown = 0;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open.Modal)
+                    {
+                        shown++;
+                        open.Close();
+                        return;
+                    }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return shown;
+        }
+
         static void Scroll(TrackBar slider, int value)
         {
             slider.Value = value;
@@ -86,9 +113,14 @@ namespace MonitorBrightnessGUI.Tests
             Assert.Equal(new[] { "SetScreenBrightness(40)" }, DeviceCalls(form.SetBrightness.PerformClick));
             Assert.Equal(52, form.TrackBar1.Value);
 
-            form.TextBox1.Text = "";
-            Assert.Empty(DeviceCalls(form.SetBrightness.PerformClick));
-            Assert.Equal(52, form.TrackBar1.Value);
+            foreach (string text in new[] { "", "150" })
+            {
+                form.TextBox1.Text = text;
+                int shown = 0;
+                Assert.Empty(DeviceCalls(() => shown = MessageBoxes(form.SetBrightness.PerformClick)));
+                Assert.Equal(1, shown);
+                Assert.Equal(52, form.TrackBar1.Value);
+            }
         }
 
         [Fact]
@@ -105,9 +137,14 @@ namespace MonitorBrightnessGUI.Tests
             Assert.Equal(new[] { "SetScreenContrast(70)" }, DeviceCalls(form.Button2.PerformClick));
             Assert.Equal(70, form.TrackBar2.Value);
 
-            form.TextBox2.Text = "dim";
-            Assert.Empty(DeviceCalls(form.Button2.PerformClick));
-            Assert.Equal(70, form.TrackBar2.Value);
+            foreach (string text in new[] { "dim", "130" })
+            {
+                form.TextBox2.Text = text;
+                int shown = 0;
+                Assert.Empty(DeviceCalls(() => shown = MessageBoxes(form.Button2.PerformClick)));
+                Assert.Equal(1, shown);
+                Assert.Equal(70, form.TrackBar2.Value);
+            }
         }
 
         [Fact]
