@@ -8,11 +8,11 @@ namespace MonitorBrightnessGUI
     [DesignerGenerated]
     public partial class Form1 : Form
     {
-        #region " DLL Declarations "
+        #region DLL Declarations
         [DllImport("screenBrightnessDLL.dll", EntryPoint = "SetScreenBrightness", CallingConvention = CallingConvention.Cdecl)]
         private static extern int SetScreenBrightness(int brightness);
         [DllImport("screenBrightnessDLL.dll", EntryPoint = "SetScreenContrast", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int SetScreenContrast(int brightness);
+        private static extern int SetScreenContrast(int contrast);
         [DllImport("screenBrightnessDLL.dll", EntryPoint = "PlayMusic", CallingConvention = CallingConvention.Cdecl)]
         private static extern int PlayMusic(int play);
         [DllImport("screenBrightnessDLL.dll", EntryPoint = "MonitorOff", CallingConvention = CallingConvention.Cdecl)]
