@@ -244,15 +244,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(SetBrightness_Click);
                 if (_SetBrightness != null)
                 {
-                    _SetBrightness.Click -= value_default;
+                    _SetBrightness.Click -= SetBrightness_Click;
                 }
                 _SetBrightness = value;
                 if (_SetBrightness != null)
                 {
-                    _SetBrightness.Click += value_default;
+                    _SetBrightness.Click += SetBrightness_Click;
                 }
             }
         }
@@ -268,15 +267,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(TextBox1_TextChanged);
                 if (_TextBox1 != null)
                 {
-                    _TextBox1.TextChanged -= value_default;
+                    _TextBox1.TextChanged -= TextBox1_TextChanged;
                 }
                 _TextBox1 = value;
                 if (_TextBox1 != null)
                 {
-                    _TextBox1.TextChanged += value_default;
+                    _TextBox1.TextChanged += TextBox1_TextChanged;
                 }
             }
         }
@@ -292,15 +290,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(TrackBar1_Scroll);
                 if (_TrackBar1 != null)
                 {
-                    _TrackBar1.Scroll -= value_default;
+                    _TrackBar1.Scroll -= TrackBar1_Scroll;
                 }
                 _TrackBar1 = value;
                 if (_TrackBar1 != null)
                 {
-                    _TrackBar1.Scroll += value_default;
+                    _TrackBar1.Scroll += TrackBar1_Scroll;
                 }
             }
         }
@@ -316,15 +313,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(Button1_Click);
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= value_default;
+                    _Button1.Click -= Button1_Click;
                 }
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += value_default;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -340,15 +336,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(TrackBar2_Scroll);
                 if (_TrackBar2 != null)
                 {
-                    _TrackBar2.Scroll -= value_default;
+                    _TrackBar2.Scroll -= TrackBar2_Scroll;
                 }
                 _TrackBar2 = value;
                 if (_TrackBar2 != null)
                 {
-                    _TrackBar2.Scroll += value_default;
+                    _TrackBar2.Scroll += TrackBar2_Scroll;
                 }
             }
         }
@@ -364,15 +359,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(TextBox2_TextChanged);
                 if (_TextBox2 != null)
                 {
-                    _TextBox2.TextChanged -= value_default;
+                    _TextBox2.TextChanged -= TextBox2_TextChanged;
                 }
                 _TextBox2 = value;
                 if (_TextBox2 != null)
                 {
-                    _TextBox2.TextChanged += value_default;
+                    _TextBox2.TextChanged += TextBox2_TextChanged;
                 }
             }
         }
@@ -388,15 +382,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(Button2_Click);
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= value_default;
+                    _Button2.Click -= Button2_Click;
                 }
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += value_default;
+                    _Button2.Click += Button2_Click;
                 }
             }
         }
@@ -412,15 +405,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(CheckBox1_CheckedChanged);
                 if (_CheckBox1 != null)
                 {
-                    _CheckBox1.CheckedChanged -= value_default;
+                    _CheckBox1.CheckedChanged -= CheckBox1_CheckedChanged;
                 }
                 _CheckBox1 = value;
                 if (_CheckBox1 != null)
                 {
-                    _CheckBox1.CheckedChanged += value_default;
+                    _CheckBox1.CheckedChanged += CheckBox1_CheckedChanged;
                 }
             }
         }
@@ -511,15 +503,14 @@ namespace MonitorBrightnessGUI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_default = new System.EventHandler(Button3_Click);
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= value_default;
+                    _Button3.Click -= Button3_Click;
                 }
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += value_default;
+                    _Button3.Click += Button3_Click;
                 }
             }
         }
