@@ -180,7 +180,7 @@ namespace MonitorBrightnessGUI
             // 
             // FlowLayoutPanel3
             // 
-            this.FlowLayoutPanel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.FlowLayoutPanel3.Anchor = ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.FlowLayoutPanel3.Controls.Add(this.Button1);
             this.FlowLayoutPanel3.Controls.Add(this.Button3);
             this.FlowLayoutPanel3.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
